@@ -1,0 +1,6 @@
+namespace Unity.Services.Core.Internal
+{
+    interface IServiceComponent
+    {
+    }
+}
